@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using Telerik.Windows.Controls;
 
 namespace PanelBarExpand
 {
@@ -24,6 +25,11 @@ namespace PanelBarExpand
                 Header = "Item" + x,
                 ID = "ID" + x
             });
+        }
+
+        private void panelBar_ItemClick(object sender, RoutedEventArgs e)
+        {
+            ((RadPanelBarItem)e.OriginalSource).IsExpanded = true;
         }
     }
 
